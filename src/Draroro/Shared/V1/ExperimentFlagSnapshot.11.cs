@@ -72,7 +72,7 @@ namespace Google.Draroro.Shared.V1 {
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[InternalSettingsFeatureFieldNumber]; }
+        get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[12]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

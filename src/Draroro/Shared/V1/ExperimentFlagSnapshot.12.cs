@@ -155,7 +155,7 @@ namespace Google.Draroro.Shared.V1 {
           /// _hasBits0, separate from its value.
           /// </summary>
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-          public sealed class GpuMetricsFeature : pb::IMessage<GpuMetricsFeature>
+          public sealed partial class GpuMetricsFeature : pb::IMessage<GpuMetricsFeature>
               , pb::IBufferMessage
               {
             private pb::UnknownFieldSet _unknownFields;
@@ -176,7 +176,7 @@ namespace Google.Draroro.Shared.V1 {
             public static pbr::MessageDescriptor Descriptor {
               // The index selects this type among the nested message types declared under
               // Features, in declaration order.
-              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[GpuMetricsFeatureFieldNumber]; }
+              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[14]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -190,6 +190,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public GpuMetricsFeature() {
+              OnConstruction();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -416,6 +417,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public GfxstreamPerformanceFeature() {
+              OnConstruction();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

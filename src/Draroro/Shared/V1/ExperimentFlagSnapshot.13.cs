@@ -441,7 +441,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGenerated]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pbr::MessageDescriptor Descriptor {
-              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[ThirdpartyNotificationsFeatureFieldNumber]; }
+              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[29]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -455,6 +455,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGenerated]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public GraphicsDriverNudgesFeature() {
+              OnConstruction();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -79,7 +79,7 @@ namespace Google.Draroro.Shared.V1 {
           /// false read the same through the getter, but only the set one is serialized.
           /// </summary>
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-          public sealed class CrashReportFeature : pb::IMessage<CrashReportFeature>
+          public sealed partial class CrashReportFeature : pb::IMessage<CrashReportFeature>
               , pb::IBufferMessage {
             private pb::UnknownFieldSet _unknownFields;
             /// <summary>
@@ -114,6 +114,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGenerated]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public CrashReportFeature() {
+              OnConstruction();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -313,7 +314,7 @@ namespace Google.Draroro.Shared.V1 {
           /// returns the default while unset, and only set fields are written.
           /// </summary>
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-          public sealed class SecurityScanFeature : pb::IMessage<SecurityScanFeature>
+          public sealed partial class SecurityScanFeature : pb::IMessage<SecurityScanFeature>
               , pb::IBufferMessage {
             private pb::UnknownFieldSet _unknownFields;
             /// <summary>
@@ -332,7 +333,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGenerated]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pbr::MessageDescriptor Descriptor {
-              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[MultiWindowFeatureFieldNumber]; }
+              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[31]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -346,6 +347,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGenerated]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public SecurityScanFeature() {
+              OnConstruction();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -594,7 +596,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGenerated]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pbr::MessageDescriptor Descriptor {
-              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[MultiAccountFeatureFieldNumber]; }
+              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[32]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -608,6 +610,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGenerated]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public OnboardingFeature() {
+              OnConstruction();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -722,7 +722,6 @@ namespace Google.Draroro.Shared.V1 {
             private int _hasBits0;
 
             /// <summary>Field number for the "enable_control_hints_overlay" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -735,7 +734,6 @@ namespace Google.Draroro.Shared.V1 {
             private bool enableControlHintsOverlay_;
 
             /// <summary>Field number for the "enable_context_detection" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -743,7 +741,6 @@ namespace Google.Draroro.Shared.V1 {
             private bool enableContextDetection_;
 
             /// <summary>Field number for the "enable_platform_provided_control_loading" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -751,7 +748,6 @@ namespace Google.Draroro.Shared.V1 {
             private bool enablePlatformProvidedControlLoading_;
 
             /// <summary>Field number for the "use_fallback_input_service" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -759,7 +755,6 @@ namespace Google.Draroro.Shared.V1 {
             private bool useFallbackInputService_;
 
             /// <summary>Field number for the "enable_shoot_controls" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -767,7 +762,6 @@ namespace Google.Draroro.Shared.V1 {
             private bool enableShootControls_;
 
             /// <summary>Field number for the "use_debug_input_provider" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -775,7 +769,6 @@ namespace Google.Draroro.Shared.V1 {
             private bool useDebugInputProvider_;
 
             /// <summary>Field number for the "impact_measurement_package_blocklist" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -783,7 +776,6 @@ namespace Google.Draroro.Shared.V1 {
             private string impactMeasurementPackageBlocklist_;
 
             /// <summary>Field number for the "enable_input_map_collection" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -791,7 +783,6 @@ namespace Google.Draroro.Shared.V1 {
             private bool enableInputMapCollection_;
 
             /// <summary>Field number for the "enable_improved_aim_sensitivity" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -799,7 +790,6 @@ namespace Google.Draroro.Shared.V1 {
             private bool enableImprovedAimSensitivity_;
 
             /// <summary>Field number for the "input_map_upload_timeout_seconds" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -807,7 +797,6 @@ namespace Google.Draroro.Shared.V1 {
             private int inputMapUploadTimeoutSeconds_;
 
             /// <summary>Field number for the "improved_aim_sensitivity_package_blocklist" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -815,7 +804,6 @@ namespace Google.Draroro.Shared.V1 {
             private string improvedAimSensitivityPackageBlocklist_;
 
             /// <summary>Field number for the "enable_provided_controls_replacement" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -823,7 +811,6 @@ namespace Google.Draroro.Shared.V1 {
             private bool enableProvidedControlsReplacement_;
 
             /// <summary>Field number for the "provided_controls_replacement_package_blocklist" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -831,7 +818,6 @@ namespace Google.Draroro.Shared.V1 {
             private string providedControlsReplacementPackageBlocklist_;
 
             /// <summary>Field number for the "enable_scroll_to_zoom" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -839,7 +825,6 @@ namespace Google.Draroro.Shared.V1 {
             private bool enableScrollToZoom_;
 
             /// <summary>Field number for the "disable_provided_controls_check_if_user_has_custom_controls" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -847,7 +832,6 @@ namespace Google.Draroro.Shared.V1 {
             private bool disableProvidedControlsCheckIfUserHasCustomControls_;
 
             /// <summary>Field number for the "ignore_provided_controls_for_unsupported_aspect_ratios" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -855,7 +839,6 @@ namespace Google.Draroro.Shared.V1 {
             private bool ignoreProvidedControlsForUnsupportedAspectRatios_;
 
             /// <summary>Field number for the "enable_virtual_wheel" field.</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006")]
@@ -892,6 +875,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public AdvancedControlsFeature() {
+              OnConstruction();
             }
 
           }

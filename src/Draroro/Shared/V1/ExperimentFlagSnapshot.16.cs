@@ -617,7 +617,7 @@ namespace Google.Draroro.Shared.V1 {
                 output.WriteBool(EnableControlHintsOverlay);
               }
               if (HasEnableContextDetection) {
-                output.WriteRawTag(GraphicsDriverNudgesFeatureFieldNumber);
+                output.WriteRawTag(24);
                 output.WriteBool(EnableContextDetection);
               }
               if (HasEnablePlatformProvidedControlLoading) {
@@ -626,7 +626,7 @@ namespace Google.Draroro.Shared.V1 {
                 output.WriteBool(EnablePlatformProvidedControlLoading);
               }
               if (HasUseFallbackInputService) {
-                output.WriteRawTag(RecorderFeatureFieldNumber);
+                output.WriteRawTag(72);
                 output.WriteBool(UseFallbackInputService);
               }
               if (HasEnableShootControls) {

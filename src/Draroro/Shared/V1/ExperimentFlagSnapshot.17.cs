@@ -14,7 +14,7 @@ namespace Google.Draroro.Shared.V1 {
     {
       public static partial class Types {
         [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-        public sealed class KiwiTombstonedFeature : pb::IMessage<KiwiTombstonedFeature>
+        public sealed partial class KiwiTombstonedFeature : pb::IMessage<KiwiTombstonedFeature>
             , pb::IBufferMessage
         {
           /// <summary>
@@ -37,7 +37,7 @@ namespace Google.Draroro.Shared.V1 {
           [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
           [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
           public static pbr::MessageDescriptor Descriptor {
-            get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[DynastyGameSessionFeatureFieldNumber]; }
+            get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[47]; }
           }
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -51,6 +51,7 @@ namespace Google.Draroro.Shared.V1 {
           [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
           [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
           public KiwiTombstonedFeature() {
+            OnConstruction();
           }
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -273,7 +274,7 @@ namespace Google.Draroro.Shared.V1 {
           [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
           [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
           public static pbr::MessageDescriptor Descriptor {
-            get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[NaviAgentFeatureFieldNumber]; }
+            get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[48]; }
           }
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -287,6 +288,7 @@ namespace Google.Draroro.Shared.V1 {
           [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
           [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
           public PmiClientFeature() {
+            OnConstruction();
           }
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

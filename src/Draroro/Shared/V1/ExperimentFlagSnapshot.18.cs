@@ -328,7 +328,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pbr::MessageDescriptor Descriptor {
-              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[DynastyContentSyncForPcFeatureFieldNumber]; }
+              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[53]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -342,6 +342,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public GuestFilesystemManagementFeature() {
+              OnConstruction();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -768,7 +769,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static pbr::MessageDescriptor Descriptor {
-              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[KiwiTombstonedFeatureFieldNumber]; }
+              get { return global::Google.Draroro.Shared.V1.ExperimentFlagSnapshot.Types.Features.Descriptor.NestedTypes[54]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -8,14 +8,10 @@ using scg = global::System.Collections.Generic;
 namespace Google.Draroro.Shared.V1 {
 
   #region Messages
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlagSnapshot>
       , pb::IBufferMessage
   {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static partial class Types {
-      [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Features : pb::IMessage<Features>
           , pb::IBufferMessage
       {

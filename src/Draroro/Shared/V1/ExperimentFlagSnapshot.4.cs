@@ -475,8 +475,6 @@ namespace Google.Draroro.Shared.V1
                     }
                 }
 
-                [DebuggerNonUserCode]
-                [GeneratedCode("protoc", null)]
                 public static partial class Types
                 {
                     [DebuggerDisplay("{ToString(),nq}")]
@@ -525,6 +523,7 @@ namespace Google.Draroro.Shared.V1
                         [GeneratedCode("protoc", null)]
                         public TestFeature()
                         {
+                            OnConstruction();
                         }
 
                         [DebuggerNonUserCode]

@@ -329,6 +329,7 @@ public sealed partial class ExperimentFlagSnapshot : pb::IMessage<ExperimentFlag
           
           
           public AppLibraryFeature() {
+            OnConstruction();
           }
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -223,7 +223,7 @@ namespace Google.Draroro.Shared.V1 {
           }
 
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-          public sealed class ClientFeature : pb::IMessage<ClientFeature>
+          public sealed partial class ClientFeature : pb::IMessage<ClientFeature>
               , pb::IBufferMessage
           {
             private pb::UnknownFieldSet _unknownFields;
@@ -261,6 +261,7 @@ namespace Google.Draroro.Shared.V1 {
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public ClientFeature() {
+              OnConstruction();
             }
 
             /// <summary>

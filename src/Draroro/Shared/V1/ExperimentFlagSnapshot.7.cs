@@ -51,6 +51,7 @@ namespace Google.Draroro.Shared.V1 {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public KiwiEmulatorFeature() {
+          OnConstruction();
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

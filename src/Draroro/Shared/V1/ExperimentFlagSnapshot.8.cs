@@ -49,7 +49,6 @@ namespace Google.Draroro.Shared.V1 {
           /// 
           /// This is the snapshot for the features of our Kiwi-based Emulator product.
           /// </summary>
-          [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class KiwiEmulatorFeature : pb::IMessage<KiwiEmulatorFeature>
               , pb::IBufferMessage
           {

@@ -276,19 +276,19 @@ namespace Google.Draroro.Shared.V1 {
         output.WriteString(NexusAmdPreRdnaBundledMinDriverVersion);
       }
       if (HasNexusAmdRdnaDriverVersionDenyList) {
-        output.WriteRawTag(42);
+        output.WriteRawTag(50);
         output.WriteString(NexusAmdRdnaDriverVersionDenyList);
       }
       if (HasNexusAmdPreRdnaDriverVersionDenyList) {
-        output.WriteRawTag(50);
+        output.WriteRawTag(58);
         output.WriteString(NexusAmdPreRdnaDriverVersionDenyList);
       }
       if (HasEnableHostComposition) {
-        output.WriteRawTag((byte) LmkdFeatureFieldNumber);
+        output.WriteRawTag(64);
         output.WriteBool(EnableHostComposition);
       }
       if (HasNexusWithMultiWindowMode) {
-        output.WriteRawTag((byte) RecorderFeatureFieldNumber);
+        output.WriteRawTag(72);
         output.WriteEnum((int) NexusWithMultiWindowMode);
       }
       if (HasEnabledWithGhaxm) {
