@@ -11,20 +11,20 @@ namespace Google.Play.Games.Emulator.UI.Lib.Utils {
     public const double ComparisonEpsilon = 0.01;
 
     /// <summary>
-    /// Returns the first named ratio within ComparisonEpsilon, or Unspecified (the enum default) if
+    /// Returns the first named ratio within ComparisonEpsilon, or Unknown (the enum default) if
     /// none matches; e.g. 1.78 matches LandscapeW16H9 (1.777…), while 1.7 matches nothing.
     /// </summary>
     public static GameplayWindowState.Types.AspectRatio FromDouble(double ratio) {
       return Enum.GetValues(typeof(GameplayWindowState.Types.AspectRatio))
           .Cast<GameplayWindowState.Types.AspectRatio>()
-          .Where(a => a != GameplayWindowState.Types.AspectRatio.Unspecified)
+          .Where(a => a != GameplayWindowState.Types.AspectRatio.Unknown)
           .FirstOrDefault(a => Math.Abs(ratio - ToDouble(a)) < ComparisonEpsilon);
     }
 
     /// <summary>
-    /// Unspecified and unknown values fall back to 16:9.
+    /// Unknown and unlisted values fall back to 16:9.
     /// </summary>
-    public static double ToDouble(GameplayWindowState.Types.AspectRatio aspectRatio) {
+    public static double ToDouble(this GameplayWindowState.Types.AspectRatio aspectRatio) {
       switch (aspectRatio) {
         case GameplayWindowState.Types.AspectRatio.LandscapeW16H9:
           return 16d / 9d;

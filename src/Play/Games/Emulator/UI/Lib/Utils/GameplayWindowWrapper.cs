@@ -1,4 +1,3 @@
-using Google.Draroro.Utils.Timing;
 using Google.Play.Games.Logging;
 using Google.Draroro.Utils.SystemNative;
 using System;
@@ -87,7 +86,7 @@ namespace Google.Play.Games.Emulator.UI.Lib.Utils
             if (isMaximized)
             {
                 User32NativeMethods.RECT appBarRect = new User32NativeMethods.RECT();
-                if (User32NativeMethods.GetWindowRect(Hwnd, ref appBarRect))
+                if (User32NativeMethods.GetWindowRect(Hwnd, out appBarRect))
                 {
                     windowRect.Top = _coordTransform.LogicalToPhysicalPoint(appBarRect.Origin).Y;
                 }

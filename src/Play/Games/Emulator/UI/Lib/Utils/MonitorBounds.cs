@@ -1,4 +1,3 @@
-using Google.Draroro.Utils.Timing;
 using Google.Play.Games.Logging;
 using Google.Draroro.Utils.SystemNative;
 using System;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using Google.Draroro.Utils.SystemNative;
-using Google.Draroro.Utils.SystemNative.Display;
 using Google.Draroro.Utils.SystemNative.WindowsHooks;
 using Google.Play.Games.Logging;
 using Google.Play.Games.Shared.V1;

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using Google.Draroro.Shared.V1;
 using Google.Play.Games.Logging;
 using Google.Play.Games.Shared.V1;
-using Google.Play.Games.WpfUtils.Threading;
 using Google.Play.Games.WpfUtils.ViewModels;
 using Google.Play.Games.Emulator.UI.Lib.Utils;
 
@@ -182,9 +181,8 @@ namespace Google.Play.Games.Emulator.UI.Lib.ViewModels
         {
             _log.Info($"Clicked show Sidebar button");
             // Clicking only reports the user's action and leaves local state untouched. The
-            // sidebar appears once UserPreferredSidebarVisibility is later set to Visible. The
-            // returned result is discarded, so failures are not observed here.
-            _ = _messageSender.ReportSidebarUserAction(new SidebarUserAction
+            // sidebar appears once UserPreferredSidebarVisibility is later set to Visible.
+            _messageSender.ReportSidebarUserAction(new SidebarUserAction
             {
                 SetSidebarVisibility = SidebarState.Types.SidebarVisibility.Visible
             });
@@ -195,7 +193,7 @@ namespace Google.Play.Games.Emulator.UI.Lib.ViewModels
             _log.Info($"Clicked hide Sidebar button");
             // Like show, this only reports the action. Visibility changes only through the
             // preference setter.
-            _ = _messageSender.ReportSidebarUserAction(new SidebarUserAction
+            _messageSender.ReportSidebarUserAction(new SidebarUserAction
             {
                 SetSidebarVisibility = SidebarState.Types.SidebarVisibility.NotVisible
             });

@@ -6,7 +6,6 @@ using System.Windows.Media.Imaging;
 using System.Windows.Threading;
 using Google.Draroro.Shared.V1;
 using Google.Draroro.Utils;
-using Google.Draroro.Utils.Timing;
 using Google.Play.Games.Emulator.UI.Lib.Utils;
 using Google.Play.Games.Logging;
 using Google.Play.Games;
@@ -235,8 +234,8 @@ namespace Google.Play.Games.Emulator.UI.Lib.ViewModels {
       SidebarState sidebarState =
           new SidebarState {
               SidebarVisibility =
-                  IsSidebarVisible ? SidebarState.Types.SidebarVisibility.Shown :
-                                     SidebarState.Types.SidebarVisibility.Hidden,
+                  IsSidebarVisible ? SidebarState.Types.SidebarVisibility.Visible :
+                                     SidebarState.Types.SidebarVisibility.NotVisible,
               GameControlHintsButtonState = GameControlHintsButtonState,
               VolumeSetting = VolumeSettingTracker.CurrentSetting,
           };

@@ -1,5 +1,4 @@
 using Google.Draroro.Shared.V1;
-using Google.Draroro.Utils.Compute.BoundingBoxes;
 using Google.Draroro.Utils.SystemNative;
 using Google.Play.Games.Emulator.UI.Lib.Utils;
 using Google.Play.Games.Emulator.UI.Lib.ViewModels;
@@ -427,7 +426,7 @@ public partial class GameplayWindow : Window
         // when it is shorter than the sidebar's minimum height.
         var sidebarScale = Math.Min(SidebarDynamicWidthArea.Height / Sidebar.MinHeightInDip, 1);
         // Its width is one sidebar item, scaled accordingly.
-        SidebarDynamicWidthArea.Width = Sidebar.SidebarItemSizeInDip * sidebarScale;
+        SidebarDynamicWidthArea.Width = Sidebar.WidthInDip * sidebarScale;
     }
 
     void OnWindowPosChanged(nint lParam)
@@ -437,7 +436,7 @@ public partial class GameplayWindow : Window
         var currentSizeMoveLoopState = _sizeMoveLoopStateTracker.State;
         if (currentSizeMoveLoopState == SizeMoveLoopState.IsResizing ||
             // This event happens during moving, but the restored state might be changed by user when window is maximized
-            currentSizeMoveLoopState == SizeMoveLoopState.IsDragging)
+            currentSizeMoveLoopState == SizeMoveLoopState.IsMoving)
         {
             return;
         }
@@ -501,7 +500,7 @@ public partial class GameplayWindow : Window
             Top: coordinateConverter.DipToLp(GameplayWindow.TitleBarHeightInDip),
             Right: 0,
             Bottom: 0,
-            Sidebar: coordinateConverter.DipToLp(Sidebar.SidebarItemSizeInDip));
+            SidebarWidth: coordinateConverter.DipToLp(Sidebar.WidthInDip));
     }
 
     WindowedModeManager CreateDefaultWindowedModeManager(nint hmonitor)
@@ -608,7 +607,7 @@ public partial class GameplayWindow : Window
             WindowVisibility = IsVisible
                 ? (WindowState == WindowState.Minimized
                     ? WindowVisibility.Minimized
-                    : WindowVisibility.Visible)
+                    : WindowVisibility.Normal)
                 : WindowVisibility.Hidden,
             WindowMode = _effectiveWindowMode,
             GameplayAspectRatio = ViewModel.GameplayAspectRatio,
@@ -699,7 +698,7 @@ public partial class GameplayWindow : Window
             }
 
             var c = new CoordinateConverter();
-            double sidebarInWindowInsetLp = c.DipToLp(Sidebar.SidebarItemSizeInDip);
+            double sidebarInWindowInsetLp = c.DipToLp(Sidebar.WidthInDip);
             var restoredWindowInsetsPx = GetWindowInsetsPx();
             var newWindowInsetsPx = new WindowUtil.WindowInsetsPx(
                 Top: contentRect.Top - parentRect.Top,
@@ -708,7 +707,7 @@ public partial class GameplayWindow : Window
                     : (contentRect.Left - parentRect.Left),
                 Right: parentRect.Right - contentRect.Right,
                 Bottom: parentRect.Bottom - contentRect.Bottom,
-                Sidebar: sidebarInWindowInsetLp);
+                SidebarWidth: sidebarInWindowInsetLp);
             _windowInsetsPx = newWindowInsetsPx;
             _log.Info($"[Measured Insets] {_windowInsetsPx}");
             // A manager built with the estimated insets is brought up to date in place, so its

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Interop;
 using Google.Draroro.Utils.SystemNative;
-using Google.Draroro.Utils.Timing;
 using Google.Play.Games.Emulator.UI.Lib.Utils;
 using Google.Play.Games.Emulator.UI.Lib.ViewModels;
 using Google.Play.Games.Logging;

@@ -1,0 +1,9 @@
+namespace Google.Draroro.Utils.SystemNative;
+
+/// <summary>
+/// Process access rights for OpenProcess.
+/// </summary>
+public enum ProcessAccessRights : uint
+{
+    ProcessQueryLimitedInformation = 0x1000,
+}
