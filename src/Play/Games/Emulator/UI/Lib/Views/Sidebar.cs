@@ -1,6 +1,8 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Input;
 using Google.Play.Games.Emulator.UI.Lib.ViewModels;
 
 namespace Google.Play.Games.Emulator.UI.Lib.Views;
@@ -45,4 +47,19 @@ public partial class Sidebar : UserControl
                                              : VolumeSettingsArea.DesiredSize.Height) * 2 +
             CenteredControlsArea.DesiredSize.Height;
     }
+
+    private SidebarViewModel ViewModel => (SidebarViewModel)DataContext;
+
+    // The volume controls' pointer and drag events run the view model's commands.
+    private void OnVolumeControlButtonMouseEnter(object sender, MouseEventArgs e) =>
+        ViewModel.MouseEnterVolumeControlButtonCommand.Execute(null);
+
+    private void OnVolumeSettingsAreaMouseLeave(object sender, MouseEventArgs e) =>
+        ViewModel.MouseLeaveVolumeSettingsAreaCommand.Execute(null);
+
+    private void OnVolumeSliderDragStarted(object sender, DragStartedEventArgs e) =>
+        ViewModel.VolumeSettingTracker.VolumeSliderDragStartedCommand.Execute(null);
+
+    private void OnVolumeSliderDragCompleted(object sender, DragCompletedEventArgs e) =>
+        ViewModel.VolumeSettingTracker.VolumeSliderDragCompletedCommand.Execute(null);
 }
