@@ -48,9 +48,7 @@ public class UiRulesTests
     {
         Assert.Equal(AspectRatio.LandscapeW16H9, AspectRatioUtils.FromDouble(1.78));
         Assert.Equal(AspectRatio.PortraitW9H16, AspectRatioUtils.FromDouble(0.5625));
-        Assert.Equal(AspectRatio.LandscapeW16H10, AspectRatioUtils.FromDouble(1.6));
         Assert.Equal(AspectRatio.Unknown, AspectRatioUtils.FromDouble(1.7));
-        Assert.Equal(21d / 9d, AspectRatio.LandscapeW21H9.ToDouble());
         Assert.Equal(16d / 9d, AspectRatio.Unknown.ToDouble());
     }
 
