@@ -37,8 +37,9 @@ public sealed class GameplayWindowManager
     /// <summary>
     /// The content window is built when GameplayWindow's Loaded handler attaches its host, and
     /// Loaded runs only once the window is shown. The window is therefore shown unseen, the
-    /// dispatcher runs until Loaded has been handled (the caller then blocks the UI thread), and
-    /// the window is hidden again without a state report, as the host has asked for nothing yet.
+    /// dispatcher runs until Loaded has been handled or the content window's creation has ended
+    /// (the caller then blocks the UI thread), and the window is hidden again without a state
+    /// report, as the host has asked for nothing yet.
     /// </summary>
     public Task ForceInitializeWindowAsync()
     {
@@ -55,8 +56,13 @@ public sealed class GameplayWindowManager
             var loadedFrame = new DispatcherFrame();
             RoutedEventHandler onLoaded = (_, _) => loadedFrame.Continue = false;
             _gameplayWindow.Loaded += onLoaded;
+            // If the content window can't be made, attaching the host throws inside GameplayWindow's
+            // Loaded handler and the handler above never runs; the frame also ends once the host
+            // has tried to build it, whatever the result.
+            _gameplayContentWindowHost.HwndReadyTask.ContinueWith(_ => loadedFrame.Continue = false,
+                TaskContinuationOptions.ExecuteSynchronously);
             _gameplayWindow.Show();
-            if (!_gameplayWindow.IsLoaded)
+            if (!_gameplayWindow.IsLoaded && !_gameplayContentWindowHost.HwndReadyTask.IsCompleted)
             {
                 Dispatcher.PushFrame(loadedFrame);
             }
