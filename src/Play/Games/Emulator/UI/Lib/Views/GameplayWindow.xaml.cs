@@ -10,6 +10,7 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Interop;
+using System.Windows.Media;
 using System.Windows.Threading;
 using static Google.Draroro.Shared.V1.GameSetting.Types;
 using static Google.Draroro.Utils.SystemNative.User32NativeMethods;
@@ -427,6 +428,8 @@ public partial class GameplayWindow : Window
         var sidebarScale = Math.Min(SidebarDynamicWidthArea.Height / Sidebar.MinHeightInDip, 1);
         // Its width is one sidebar item, scaled accordingly.
         SidebarDynamicWidthArea.Width = Sidebar.WidthInDip * sidebarScale;
+        // The sidebar is drawn at the same scale, so none of it is cut off.
+        Sidebar.LayoutTransform = new ScaleTransform(sidebarScale, sidebarScale);
     }
 
     void OnWindowPosChanged(nint lParam)
