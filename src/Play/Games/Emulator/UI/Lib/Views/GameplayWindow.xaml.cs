@@ -117,6 +117,18 @@ public partial class GameplayWindow : Window
             var propertyStore = WindowUtils.GetPropertyStoreForWindow(Hwnd);
             if (propertyStore != null)
             {
+                // Windows ignores PreventPinning once the model id is set, so it goes first.
+                bool disablePinningSuccess = WindowUtils.SetAllowPinningWindow(
+                    propertyStore, allowPinning: false);
+                if (disablePinningSuccess)
+                {
+                    _log.Info($"Successfully disabled taskbar pinning");
+                }
+                else
+                {
+                    _log.Warn($"Failed to disable pinning window to taskbar/Start menu!");
+                }
+
                 // A unique model id per window id keeps each gameplay window on its own taskbar
                 // button.
                 var appUserModelId = AppUserModelIdPrefix + id;
@@ -128,17 +140,6 @@ public partial class GameplayWindow : Window
                 else
                 {
                     _log.Warn($"Failed to set app user model id! Windows may stack under same taskbar icon");
-                }
-
-                bool disablePinningSuccess = WindowUtils.SetAllowPinningWindow(
-                    propertyStore, allowPinning: false);
-                if (disablePinningSuccess)
-                {
-                    _log.Info($"Successfully disabled taskbar pinning");
-                }
-                else
-                {
-                    _log.Warn($"Failed to disable pinning window to taskbar/Start menu!");
                 }
             }
             bool addWindowMessageHookSuccess = AddWindowMessageHooks();
