@@ -215,6 +215,17 @@ public partial class GameplayWindow : Window
 
         _log.Info($"Calibrating insets (Opacity=0).");
         _onInsetsMeasuredCallback = updateRestoredWindowRect;
+        // Where the insets can't be measured (fullscreen, a monitor DPI other than the system's),
+        // the window is sized from the current insets and shown once the timer fires.
+        ResetCalibrationTimer();
+        _calibrationTimer = new DispatcherTimer(TimeSpan.FromSeconds(1), DispatcherPriority.Normal, (_, _) =>
+        {
+            _log.Warn($"Insets not measured in time; using current insets.");
+            ResetCalibrationTimer();
+            var currentCallback = _onInsetsMeasuredCallback;
+            _onInsetsMeasuredCallback = null;
+            currentCallback?.Invoke();
+        }, Dispatcher);
         // Hidden by opacity, not Hide(), so the window is still laid out and the content gets
         // positioned for measuring; the callback shows it again at the corrected size.
         Opacity = 0;
@@ -285,6 +296,8 @@ public partial class GameplayWindow : Window
     public void HideWindow(Action postHideAction)
     {
         _log.Info($"Hiding window and setting state to Normal");
+        // A calibration still pending must not show the window again.
+        ResetCalibrationTimer();
         WindowState = WindowState.Normal;
         Hide();
         postHideAction();
