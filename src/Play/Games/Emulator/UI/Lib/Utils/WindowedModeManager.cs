@@ -199,7 +199,7 @@ public class WindowedModeManager
             // The drag can change two dimensions. Check the overall size to determine which one should be
             // changed. If the gameplay content size is too tall, predict the allowed window size based on
             // the drag height. Otherwise predict the allowed window size based on the drag width.
-            _ => CheckWindowAspectRatio(gameplayContentSize) == AspectRatioComparisonResult.TooWide,
+            _ => CheckWindowAspectRatio(gameplayContentSize) == AspectRatioComparisonResult.TooTall,
         };
 
         // Example: for a 1600x900 maximum and a 820-high content drag from the top edge, the ratio
