@@ -491,7 +491,11 @@ public partial class GameplayWindow : Window
         if (User32NativeMethods.GetWindowRect(Hwnd, out var windowRect))
         {
             UpdateSidebarAndGameplayContentSize(new Size((double)windowRect.Width, (double)windowRect.Height));
-            _windowedModeManager.UpdateRestoredWindowRect(windowRect);
+            // A drag to the screen top ends the loop maximized; that rect is not the restored one.
+            if (IsWindowInRestoredState())
+            {
+                _windowedModeManager.UpdateRestoredWindowRect(windowRect);
+            }
         }
 
         var currentMonitorHandle = MonitorFromWindow(Hwnd, MonitorOptions.MONITOR_DEFAULTTONEAREST);
