@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Windows;
 using System.Windows.Interop;
 using Google.Draroro.Utils.SystemNative;
@@ -30,38 +31,58 @@ namespace Google.Play.Games.Emulator.UI.Lib.Utils {
 
       _log.Info("Waiting for file to be created");
       try {
-        _watcher = new FileSystemWatcher {
+        var watcher = new FileSystemWatcher {
             // https://learn.microsoft.com/en-us/dotnet/standard/io/how-to-watch-for-file-system-changes
             // Unlike `IncludeSubdirectories`, `Path` here is a folder.
             Path = Path.GetDirectoryName(filePath),
             Filter = Path.GetFileName(filePath),
-            EnableRaisingEvents = true,
         };
+        _watcher = watcher;
 
-        _watcher.Created += (_, _) => {
+        watcher.Created += (_, _) => {
           _log.Info("Detected that file is created");
-          // Disposed before the callback so the callback fires at most once per watch.
-          Reset();
-          onFileCreated();
+          // Disposed before the callback so the callback fires at most once per watch; a watch
+          // that is no longer current neither calls back nor disposes the newer watcher.
+          if (Reset(watcher)) {
+            onFileCreated();
+          }
         };
 
-        _watcher.Error += (_, e) => {
+        watcher.Error += (_, e) => {
           _log.Error($"FileSystemWatcher encountered an error: {e.GetException():full}");
           // After an error the watch just stops; onFileCreated is never called.
-          Reset();
+          Reset(watcher);
         };
+
+        // Raising starts once the handlers are attached.
+        watcher.EnableRaisingEvents = true;
       } catch (Exception e) {
         // If the watcher can't be created, for example because the folder is missing, the callback
         // is never called.
         _log.Error($"Failed to create FileSystemWatcher: {e:full}");
+        return;
+      }
+
+      // A file created since the first check raised no event, so it is checked for once more.
+      var currentWatcher = _watcher;
+      if (currentWatcher != null && File.Exists(filePath) && Reset(currentWatcher)) {
+        onFileCreated();
       }
     }
 
     // Call this when ready to dispose the object. No need to call during rounds because
     // `WatchUntilFileCreated` calls this at the beginning.
     public void Reset() {
-      _watcher?.Dispose();
-      _watcher = null;
+      Interlocked.Exchange(ref _watcher, null)?.Dispose();
+    }
+
+    // Disposes the watcher if it is still the current one, and tells whether it was.
+    private bool Reset(FileSystemWatcher watcher) {
+      if (Interlocked.CompareExchange(ref _watcher, null, watcher) != watcher) {
+        return false;
+      }
+      watcher.Dispose();
+      return true;
     }
   }
 }
