@@ -128,7 +128,15 @@ namespace Google.Play.Games.Emulator.UI.Lib.ViewModels {
       // ImageUrl is not an absolute URI.
       if (new Uri(profile.ImageUrl).IsFile) {
         _userProfileImageFileWatcher.WatchUntilFileCreated(
-            profile.ImageUrl, () => { LoadUserProfileOnMainThread(profile); });
+            profile.ImageUrl, () => {
+              // On a watcher thread an uncaught exception would end the process, and a file that
+              // was just created may still be locked or incomplete.
+              try {
+                LoadUserProfileOnMainThread(profile);
+              } catch (Exception e) {
+                _log.Warn($"Failed to load user profile image from file: {e}");
+              }
+            });
       } else {
         LoadUserProfileOnMainThread(profile);
       }
@@ -166,8 +174,8 @@ namespace Google.Play.Games.Emulator.UI.Lib.ViewModels {
       // Needed to enable using bitmap from different thread.
       image.Freeze();
 
-      // Only this assignment is caught; exceptions thrown while decoding above reach the caller or
-      // the watcher thread.
+      // Only this assignment is caught here; exceptions thrown while decoding above reach the
+      // caller, or, on the watcher thread, the watch's callback.
       _mainThreadDispatcher.InvokeAsync(() => {
         try {
           UserProfile = new UserProfileBindings(image, profile.Name, profile.Email);
