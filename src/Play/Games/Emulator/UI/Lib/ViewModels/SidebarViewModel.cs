@@ -175,7 +175,7 @@ namespace Google.Play.Games.Emulator.UI.Lib.ViewModels {
       image.Freeze();
 
       // Only this assignment is caught here; exceptions thrown while decoding above reach the
-      // caller, or, on the watcher thread, the watch's callback.
+      // caller, or the watch's callback when the file had to be waited for.
       _mainThreadDispatcher.InvokeAsync(() => {
         try {
           UserProfile = new UserProfileBindings(image, profile.Name, profile.Email);
