@@ -19,10 +19,10 @@ namespace Google.Play.Games.Emulator.UI.Lib.Utils
 
         public IntPtr Hwnd { get; init; }
 
-        public GameplayWindowWrapper(SidebarWindowCreateInfo createCreateInfo)
+        public GameplayWindowWrapper(SidebarWindowCreateInfo createInfo)
         {
-            _log = Logger.ForTag($"GameplayWindowWrapper{createCreateInfo.SidebarWindowId}");
-            Hwnd = createCreateInfo.GameplayHwnd;
+            _log = Logger.ForTag($"GameplayWindowWrapper{createInfo.SidebarWindowId}");
+            Hwnd = createInfo.GameplayHwnd;
         }
 
         // HWND differences:
@@ -66,12 +66,11 @@ namespace Google.Play.Games.Emulator.UI.Lib.Utils
                 return null;
             }
 
-            int ret;
             User32NativeMethods.RECT windowRect = new User32NativeMethods.RECT();
 
             // Extended frame bounds come from DWM in physical pixels and exclude the invisible
             // resize borders that GetWindowRect includes.
-            ret = DwmApiNativeMethods.DwmGetWindowAttribute(Hwnd,
+            int ret = DwmApiNativeMethods.DwmGetWindowAttribute(Hwnd,
                 (uint)DwmApiNativeMethods.DWMWINDOWATTRIBUTE.DWMWA_EXTENDED_FRAME_BOUNDS,
                 ref windowRect, Marshal.SizeOf<User32NativeMethods.RECT>());
             if (ret != 0)
@@ -85,10 +84,9 @@ namespace Google.Play.Games.Emulator.UI.Lib.Utils
             // physical pixels, keeping Left, Right and Bottom from DWM.
             if (isMaximized)
             {
-                User32NativeMethods.RECT appBarRect = new User32NativeMethods.RECT();
-                if (User32NativeMethods.GetWindowRect(Hwnd, out appBarRect))
+                if (User32NativeMethods.GetWindowRect(Hwnd, out var logicalWindowRect))
                 {
-                    windowRect.Top = _coordTransform.LogicalToPhysicalPoint(appBarRect.Origin).Y;
+                    windowRect.Top = _coordTransform.LogicalToPhysicalPoint(logicalWindowRect.Origin).Y;
                 }
                 else
                 {
