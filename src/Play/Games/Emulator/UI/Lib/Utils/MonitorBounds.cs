@@ -17,8 +17,7 @@ namespace Google.Play.Games.Emulator.UI.Lib.Utils
         /// </summary>
         private const uint ENUM_CURRENT_SETTINGS = uint.MaxValue;
 
-        private static readonly Google.Play.Games.Logging.Logger _log =
-                Google.Play.Games.Logging.Logger.ForEnclosingType();
+        private static readonly Logger _log = Logger.ForEnclosingType();
 
         public IntPtr MonitorHandle { get; private set; }
         public User32NativeMethods.RECT LogicalRect { get; private set; }

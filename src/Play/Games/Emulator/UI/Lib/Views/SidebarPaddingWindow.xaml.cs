@@ -15,7 +15,7 @@ namespace Google.Play.Games.Emulator.UI.Lib.Views
             var window = new SidebarPaddingWindow();
             // EnsureHandle creates the native window without showing it, so the Loaded handler
             // below has a real handle to restyle.
-            window.Hwnd = (new WindowInteropHelper(window)).EnsureHandle();
+            window.Hwnd = new WindowInteropHelper(window).EnsureHandle();
             return window;
         }
 

@@ -290,7 +290,7 @@ public partial class SidebarWindow : Window
             return gameplayWindowCoordTransform;
         }
 
-        // The coordinates provided by WindowPlacment are "based on the screen-coordinate space
+        // The coordinates provided by WindowPlacement are "based on the screen-coordinate space
         // of the parent-relative coordinates of the associated window. In the absence of a parent
         // window, the workspace coordinates are folded to the main display. A workspace represents
         // the working area of the display monitor." (See
