@@ -77,10 +77,10 @@ public partial class GameplayWindow : Window
     /// </summary>
     void OnGameplayContentPositioned()
     {
-        var c = new CoordinateConverter();
+        var coordinateConverter = new CoordinateConverter();
         // Width and Height are the WPF-requested size in DIPs; the measured native rect must match
         // them in logical pixels for the insets to be trusted.
-        if (MeasureInsets(c.DipToLp(Width), c.DipToLp(Height)))
+        if (MeasureInsets(coordinateConverter.DipToLp(Width), coordinateConverter.DipToLp(Height)))
         {
             _log.Info($"Windowed insets captured and locked. Unsubscribing from Positioned event.");
             _gameplayContentWindow.Positioned -= OnGameplayContentPositioned;
@@ -132,8 +132,8 @@ public partial class GameplayWindow : Window
                 // A unique model id per window id keeps each gameplay window on its own taskbar
                 // button.
                 var appUserModelId = AppUserModelIdPrefix + id;
-                bool setAppUserModeIdSuccess = WindowUtils.SetAppUserModelId(propertyStore, appUserModelId);
-                if (setAppUserModeIdSuccess)
+                bool setAppUserModelIdSuccess = WindowUtils.SetAppUserModelId(propertyStore, appUserModelId);
+                if (setAppUserModelIdSuccess)
                 {
                     _log.Info($"Successfully set app user model id");
                 }
@@ -190,7 +190,7 @@ public partial class GameplayWindow : Window
             return;
         }
         _effectiveWindowMode = ViewModel.WindowMode;
-        _guestDisplaySize = new Size((double)guestDisplaySize.Width, (double)guestDisplaySize.Height);
+        _guestDisplaySize = new Size(guestDisplaySize.Width, guestDisplaySize.Height);
 
         // This closure is used to delay display.
         Action updateRestoredWindowRect = () =>
@@ -368,7 +368,7 @@ public partial class GameplayWindow : Window
         // lParam so the system uses the adjusted rect.
         _windowedModeManager.AdjustWindowDragRect(ref dragRect, (int)wParam);
         UpdateSidebarAndGameplayContentSize(_windowedModeManager.GetRoundedDownWindowSize(
-            new Size((double)dragRect.Width, (double)dragRect.Height)));
+            new Size(dragRect.Width, dragRect.Height)));
 
         try
         {
@@ -462,7 +462,7 @@ public partial class GameplayWindow : Window
             var pos = Marshal.PtrToStructure<WINDOWPOS>(lParam);
             if (IsWindowVisible(Hwnd) && !Hwnd.IsWindowMinimized())
             {
-                UpdateSidebarAndGameplayContentSize(new Size((double)pos.cx, (double)pos.cy));
+                UpdateSidebarAndGameplayContentSize(new Size(pos.cx, pos.cy));
             }
             // Only a normal window's rect is stored as the restored rect; maximized, minimized and
             // fullscreen rects would break the later restore.
@@ -490,7 +490,7 @@ public partial class GameplayWindow : Window
     {
         if (User32NativeMethods.GetWindowRect(Hwnd, out var windowRect))
         {
-            UpdateSidebarAndGameplayContentSize(new Size((double)windowRect.Width, (double)windowRect.Height));
+            UpdateSidebarAndGameplayContentSize(new Size(windowRect.Width, windowRect.Height));
             // A drag to the screen top ends the loop maximized; that rect is not the restored one.
             if (IsWindowInRestoredState())
             {
@@ -656,9 +656,9 @@ public partial class GameplayWindow : Window
         // [WORK-AROUND] This is needed to resize the restored window rect after restoring from maximized.
         if (Hwnd.IsWindowMaximized())
         {
-            var c = new CoordinateConverter();
-            Width = c.LpToDip(_windowedModeManager.RestoredWindowRect.Width);
-            Height = c.LpToDip(_windowedModeManager.RestoredWindowRect.Height);
+            var coordinateConverter = new CoordinateConverter();
+            Width = coordinateConverter.LpToDip(_windowedModeManager.RestoredWindowRect.Width);
+            Height = coordinateConverter.LpToDip(_windowedModeManager.RestoredWindowRect.Height);
         }
     }
 
@@ -718,10 +718,10 @@ public partial class GameplayWindow : Window
                 return false;
             }
 
-            var c = new CoordinateConverter();
-            double sidebarInWindowInsetLp = c.DipToLp(Sidebar.WidthInDip);
-            var restoredWindowInsetsPx = GetWindowInsetsPx();
-            var newWindowInsetsPx = new WindowUtil.WindowInsetsPx(
+            var coordinateConverter = new CoordinateConverter();
+            double sidebarInWindowInsetLp = coordinateConverter.DipToLp(Sidebar.WidthInDip);
+            var estimatedWindowInsetsPx = GetWindowInsetsPx();
+            _windowInsetsPx = new WindowUtil.WindowInsetsPx(
                 Top: contentRect.Top - parentRect.Top,
                 Left: IsSidebarVisible
                     ? (contentRect.Left - parentRect.Left - sidebarInWindowInsetLp)
@@ -729,11 +729,10 @@ public partial class GameplayWindow : Window
                 Right: parentRect.Right - contentRect.Right,
                 Bottom: parentRect.Bottom - contentRect.Bottom,
                 SidebarWidth: sidebarInWindowInsetLp);
-            _windowInsetsPx = newWindowInsetsPx;
             _log.Info($"[Measured Insets] {_windowInsetsPx}");
             // A manager built with the estimated insets is brought up to date in place, so its
             // rects take the real frame into account.
-            if (_windowInsetsPx != restoredWindowInsetsPx && _enableResolutionSizeMatch)
+            if (_windowInsetsPx != estimatedWindowInsetsPx && _enableResolutionSizeMatch)
             {
                 _log.Info($"[Measure Insets] Syncing WindowedModeManager with new insets");
                 _windowedModeManager.SyncInsets(_windowInsetsPx);
