@@ -277,7 +277,7 @@ public class WindowedModeManager
         }
 
         var difference = gameplayContentSize.Width / gameplayContentSize.Height - GameplayAspectRatioValue;
-        if (Math.Abs(difference) < 0.01)
+        if (Math.Abs(difference) < AspectRatioUtils.ComparisonEpsilon)
         {
             return AspectRatioComparisonResult.Equal;
         }
@@ -290,20 +290,20 @@ public class WindowedModeManager
     {
         // The design sidebar width is always subtracted, whether the sidebar is shown or not, so
         // the maximum size does not change when the sidebar is toggled.
-        Size aspectRatioCheck = new(_monitorWorkRect.Width - _sidebarDesignWidthInLogicalPixels,
+        Size availableContentSize = new(_monitorWorkRect.Width - _sidebarDesignWidthInLogicalPixels,
             _monitorWorkRect.Height - _titleBarHeightInLogicalPixels);
 
-        switch (CheckWindowAspectRatio(aspectRatioCheck))
+        switch (CheckWindowAspectRatio(availableContentSize))
         {
             case AspectRatioComparisonResult.TooWide:
                 // Too wide - constrain by height.
-                return new Size((int)Math.Round(aspectRatioCheck.Height * GameplayAspectRatioValue),
-                    aspectRatioCheck.Height);
+                return new Size((int)Math.Round(availableContentSize.Height * GameplayAspectRatioValue),
+                    availableContentSize.Height);
             case AspectRatioComparisonResult.TooTall:
                 // Too tall - constrain by width.
-                return new Size(aspectRatioCheck.Width, (int)Math.Round(aspectRatioCheck.Width / GameplayAspectRatioValue));
+                return new Size(availableContentSize.Width, (int)Math.Round(availableContentSize.Width / GameplayAspectRatioValue));
             default:
-                return aspectRatioCheck;
+                return availableContentSize;
         }
     }
 
@@ -375,7 +375,6 @@ public class WindowedModeManager
         Size targetSize = defaultSize;
         if (guestDisplaySize != null)
         {
-            targetSize = (Size)guestDisplaySize;
             // The guest size is the content size, so the current sidebar and title bar are added
             // to get the outer window size.
             targetSize = new Size(guestDisplaySize.Value.Width + SidebarActualWidthInLogicalPixels,
